@@ -32,7 +32,7 @@ namespace MSHTML
         /// </summary>
         /// <param name="cmdID">Command identifier of the command to query. See the Command Identifiers and Object and Command Groups topics in the MSDN Library for a complete list of command identifiers.</param>
         /// <returns>true if success.</returns>
-        [DispId(1061)]
+        [DispId(1060)]
         bool queryCommandState([In] [MarshalAs(UnmanagedType.BStr)] string cmdID);
 
         /// <summary>
@@ -40,7 +40,7 @@ namespace MSHTML
         /// </summary>
         /// <param name="cmdID">Command identifier of the command to query. See the Command Identifiers and Object and Command Groups topics in the MSDN Library for a complete list of command identifiers.</param>
         /// <returns>Current value of the command represented by the cmdID parameter.</returns>
-        [DispId(1064)]
+        [DispId(1063)]
         [return: MarshalAs(UnmanagedType.Struct)]
         object queryCommandValue([In] [MarshalAs(UnmanagedType.BStr)] string cmdID);
 
@@ -51,7 +51,7 @@ namespace MSHTML
         /// <param name="showUI">A Boolean value that specifies whether to display any user interface (UI) that is defined for a command. DISPID constants are script engine constructs that contain information passed from script languages to their respective script engines.</param>
         /// <param name="value">String, number, or Boolean value to assign, or a null value if no assignment is to be made. The application must perform any data conversion before passing the value parameter.</param>
         /// <returns>true if command was supported and succeeded.</returns>
-        [DispId(1065)]
+        [DispId(1064)]
         bool execCommand([In] [MarshalAs(UnmanagedType.BStr)] string cmdID, 
             [Optional] [DefaultParameterValue(false)] [In] bool showUI,
             [Optional] [MarshalAs(UnmanagedType.Struct)] [In] object value);
