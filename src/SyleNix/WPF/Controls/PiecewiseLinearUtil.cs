@@ -8,29 +8,29 @@ namespace SyleNix.WPF.Controls
     {
         public static float Converter(double value, double max, double min)
         {
-            List<PiecewisePoint> cp_points = GetPiecewisePoints(max, min);
+            List<PiecewisePoint> points = GetPiecewisePoints(max, min);
 
             // First throws InvalidOperationException when no point matches the value.
-            PiecewisePoint agentPoint = cp_points.First(p => value <= p.SrcPoint);
+            PiecewisePoint agentPoint = points.First(p => value <= p.SrcPoint);
 
             return agentPoint.Converter(value);
         }
 
         public static double ConverterBack(double value, double max, double min)
         {
-            List<PiecewisePoint> cp_points = GetPiecewisePoints(max, min);
+            List<PiecewisePoint> points = GetPiecewisePoints(max, min);
 
-            PiecewisePoint agentPoint = cp_points.First(p => value <= p.DstPoint);
+            PiecewisePoint agentPoint = points.First(p => value <= p.DstPoint);
 
             return agentPoint.ConverterBack(value);
         }
 
         public static double GetSrcPoint(double value, double max, double min)
         {
-            List<PiecewisePoint> cp_points = GetPiecewisePoints(max, min);
+            List<PiecewisePoint> points = GetPiecewisePoints(max, min);
 
             // Exact double equality means a value must match a DstPoint exactly, or First throws.
-            return cp_points.First(p => value == p.DstPoint).SrcPoint;
+            return points.First(p => value == p.DstPoint).SrcPoint;
         }
 
         public static List<PiecewisePoint> GetPiecewisePoints(double max, double min)
